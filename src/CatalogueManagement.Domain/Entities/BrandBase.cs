@@ -1,0 +1,23 @@
+using System.ComponentModel.DataAnnotations;
+using Zennovik.Core.Domain;
+using Zennovik.Core.Domain.Entities.CatalogueManagement;
+
+namespace CatalogueManagement.Domain.Entities;
+
+public abstract class BrandBase : MainSubCategoryBaseEntity
+{
+    [Required(ErrorMessage = "This field is required.")]
+    public override int ConsentKey { get => 19003; set => base.ConsentKey = value; }
+}
+
+public class BrandShortDto : BrandBase
+{
+}
+
+public class BrandModel : BrandBase
+{
+}
+
+public class BrandFlat : BrandBase
+{
+}

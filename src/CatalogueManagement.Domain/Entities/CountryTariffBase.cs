@@ -1,0 +1,23 @@
+using System.ComponentModel.DataAnnotations;
+using Zennovik.Core.Domain;
+using Zennovik.Core.Domain.Entities.CatalogueManagement;
+
+namespace CatalogueManagement.Domain.Entities;
+
+public abstract class CountryTariffBase : MainSubCategoryBaseEntity
+{
+    [Required(ErrorMessage = "This field is required.")]
+    public override int ConsentKey { get => 19010; set => base.ConsentKey = value; }
+}
+
+public class CountryTariffShortDto : CountryTariffBase
+{
+}
+
+public class CountryTariffModel : CountryTariffBase
+{
+}
+
+public class CountryTariffFlat : CountryTariffBase
+{
+}
