@@ -1,0 +1,5 @@
+namespace Zennovik.Core.Domain.Entities.BucketManager;
+
+public abstract class BucketDetailCommonBase
+{
+}

@@ -1,0 +1,5 @@
+namespace Zennovik.Core.Domain.Entities.CategoryManagement;
+
+public abstract class SubCategoryCommonBase
+{
+}

@@ -1,0 +1,5 @@
+namespace Zennovik.Core.Domain.Entities.JobManagement;
+
+public abstract class JobCommonBase
+{
+}

@@ -1,0 +1,5 @@
+namespace Zennovik.Core.Domain.Entities.PriceManagement;
+
+public abstract class PriceCommonBase
+{
+}

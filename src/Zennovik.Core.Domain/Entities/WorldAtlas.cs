@@ -1,0 +1,5 @@
+namespace Zennovik.Core.Domain.Entities.WorldAtlas;
+
+public abstract class GeoLocalCommonBase
+{
+}
