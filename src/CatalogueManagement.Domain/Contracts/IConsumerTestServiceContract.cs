@@ -1,6 +1,3 @@
-using CatalogueManagement.Domain.Entities;
-using Zennovik.Core.Domain.Entities.CatalogueManagement;
-
 namespace CatalogueManagement.Domain.Contracts;
 
 public interface ITestConsumerContract

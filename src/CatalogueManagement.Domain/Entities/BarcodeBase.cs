@@ -1,6 +1,3 @@
-using CatalogueManagement.Domain.Contracts;
-using System.ComponentModel.DataAnnotations;
-using Zennovik.Core.Domain;
 using Zennovik.Core.Domain.Entities.CatalogueManagement;
 
 namespace CatalogueManagement.Domain.Entities;

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Zennovik.Core.Domain;
-using Zennovik.Core.Domain.Entities.CatalogueManagement;
 
 namespace CatalogueManagement.Domain.Entities;
 
